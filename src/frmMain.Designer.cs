@@ -242,7 +242,7 @@ namespace szotanito {
                         }
                     }
 
-                    lblSegitseg.Text += Convert.ToString(teszt.aktValasz[0][teszt.aktValasz[0].Length - 1]);
+                    lblSegitseg.Text += " " + Convert.ToString(teszt.aktValasz[0][teszt.aktValasz[0].Length - 1]);
                 }
                 else lblSegitseg.Text = "_ _";
             }
