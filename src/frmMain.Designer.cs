@@ -179,13 +179,13 @@ namespace szotanito {
         }
 
         private void txtBal_KeyDown(object sender, KeyEventArgs e) {
-            if (e.KeyCode.ToString() == "Return" && !e.Shift) {
+            if (e.KeyCode == Keys.Return && !e.Shift) {
                 Ellenoriz();
             }
         }
 
         private void frmMain_KeyDown(object sender, KeyEventArgs e) {
-            if ((e.KeyCode.ToString() == "F5") || ((e.KeyCode.ToString() == "Return") && e.Shift)) {
+            if ((e.KeyCode.ToString() == "F5") || ((e.KeyCode == Keys.Return) && e.Shift)) {
                 btnKerdezz_Click(sender, null);
             }
         }

@@ -15,7 +15,7 @@ namespace szotanito.Tests
             frmMain foablak = new frmMain();
             Segito.Mezo<CheckBox>(foablak, "checkBoxSorban").Checked = true;
 
-            Segito.Kattint(foablak, "btnKerdezz_Click");
+            Segito.Kattint(foablak, "frmMain_KeyDown", new KeyEventArgs(Keys.F5));
             Assert.Equal("house", Segito.Mezo<Label>(foablak, "txtJobb").Text);
             Assert.Equal("EN", Segito.Mezo<RadioButton>(foablak, "rbNyelv1").Text);
             Assert.Equal("HU", Segito.Mezo<RadioButton>(foablak, "rbNyelv2").Text);
@@ -26,9 +26,9 @@ namespace szotanito.Tests
             Assert.Equal(Color.Green, helyes.ForeColor);
             Assert.Equal("ház, otthon", Segito.Mezo<Label>(foablak, "labelBal").Text);
 
-            Segito.Kattint(foablak, "btnKerdezz_Click");
+            Segito.Kattint(foablak, "frmMain_KeyDown", new KeyEventArgs(Keys.Return | Keys.Shift));
             Segito.Mezo<TextBox>(foablak, "txtBal").Text = "macska";
-            Segito.Kattint(foablak, "btnEllenoriz_Click");
+            Segito.Kattint(foablak, "txtBal_KeyDown", new KeyEventArgs(Keys.Return));
             Assert.Equal("HELYTELEN!", helyes.Text);
             Assert.Equal(Color.Red, helyes.ForeColor);
             Assert.Equal("kutya", Segito.Mezo<Label>(foablak, "labelBal").Text);

@@ -48,9 +48,9 @@ namespace szotanito.Tests
             return (T)form.GetType().GetField(nev, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
-        public static void Kattint(object form, string kezelo)
+        public static void Kattint(object form, string kezelo, EventArgs e = null)
         {
-            form.GetType().GetMethod(kezelo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+            form.GetType().GetMethod(kezelo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, e ?? EventArgs.Empty });
         }
 
         /// <summary>
