@@ -149,7 +149,7 @@ namespace szotanito {
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSegitseg.Location = new System.Drawing.Point(70, 32);
             this.lblSegitseg.Name = "lblSegitseg";
-            this.lblSegitseg.Size = new System.Drawing.Size(174, 13);
+            this.lblSegitseg.Size = new System.Drawing.Size(174, 15);
             this.lblSegitseg.TabIndex = 6;
             this.lblSegitseg.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -398,7 +398,7 @@ namespace szotanito {
             this.labelHelyes.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.labelHelyes.Location = new System.Drawing.Point(98, 14);
             this.labelHelyes.Name = "labelHelyes";
-            this.labelHelyes.Size = new System.Drawing.Size(164, 23);
+            this.labelHelyes.Size = new System.Drawing.Size(164, 30);
             this.labelHelyes.TabIndex = 2;
             this.labelHelyes.Text = "HELYTELEN!";
             this.labelHelyes.TextAlign = System.Drawing.ContentAlignment.TopCenter;

@@ -24,6 +24,7 @@ namespace szotanito.Tests
             Label helyes = Segito.Mezo<Label>(foablak, "labelHelyes");
             Assert.Equal("HELYES!", helyes.Text);
             Assert.Equal(Color.Green, helyes.ForeColor);
+            Assert.True(helyes.PreferredHeight <= helyes.Height, "HELYES! fits its label");
             Assert.Equal("ház, otthon", Segito.Mezo<Label>(foablak, "labelBal").Text);
 
             Segito.Kattint(foablak, "frmMain_KeyDown", new KeyEventArgs(Keys.Return | Keys.Shift));
