@@ -261,7 +261,7 @@ namespace szotanito {
                 if (MessageBox.Show("Nincs mentve az összes szótár, amelyeket szerkesztettél. Szeretnéd menteni a módosításokat?", "Szótanító", MessageBoxButtons.YesNo) == DialogResult.Yes) {
                     e.Cancel = true;
                     SzotarkeszitFormok[0].Show();
-                    SzotarkeszitFormok[0].Focus();
+                    SzotarkeszitFormok[0].Activate();
                 }
             }
         }
