@@ -108,6 +108,7 @@ namespace szotanito
             {
                 printDocument1.PrinterSettings = dialog.PrinterSettings;
                 dialog.PrinterSettings.DefaultPageSettings.Landscape = true;
+                printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
                 printDocument1.Print();
             }
                 
@@ -133,6 +134,9 @@ namespace szotanito
                 // Binding the document to the preview and invalidating it makes the preview redraw
                 // from the freshly built cards.
                 printPreviewControl1.Document = printDocument1;
+                // Mono's preview leaves its own controller on the document, so a later preview or
+                // print would draw into it: each one starts from the standard controller.
+                printPreviewControl1.Document.PrintController = new System.Drawing.Printing.StandardPrintController();
                 printPreviewControl1.Document.DefaultPageSettings.Landscape = true;
                 printPreviewControl1.InvalidatePreview();
 
@@ -154,6 +158,7 @@ namespace szotanito
             
             printDocument1.DefaultPageSettings.Landscape = true;
             Oldalszam = 0;
+            printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
             WindowsPrint.Document = printDocument1;
             WindowsPrint.Document.PrinterSettings.DefaultPageSettings.Landscape = true;
             WindowsPrint.Width = 600;
