@@ -49,10 +49,10 @@ namespace szotanito
 
             foreach (DataGridViewRow sor in dataGridView1.Rows)
             {
-                if (Convert.ToString(sor.Cells[0].Value).Trim() == "") continue;
-
                 adatok.szo szo = new adatok.szo();
                 szo.nyelv1szo = Convert.ToString(sor.Cells[0].Value).Trim();
+                if (szo.nyelv1szo == "") continue;
+
                 foreach (string jelentes in Convert.ToString(sor.Cells[1].Value).Split(','))
                 {
                     szo.nyelv2szo.Add(jelentes.Trim());

@@ -50,8 +50,7 @@ namespace szotanito.Tests
             szerkeszto.Close();
             Assert.Empty(frmMain.SzotarkeszitFormok);
             FormClosingEventArgs bezaras = new FormClosingEventArgs(CloseReason.UserClosing, false);
-            typeof(frmMain).GetMethod("frmMain_FormClosing", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(foablak, new object[] { foablak, bezaras });
+            Segito.Kattint(foablak, "frmMain_FormClosing", bezaras);
             Assert.False(bezaras.Cancel);
         }
     }
