@@ -38,7 +38,8 @@ namespace szotanito
             folosSzoveg2.Height = 35;
             folosSzoveg2.Width = 60;
 
-            for (int szavak = 0; szavak < SzKartya.nyomtatni.Oldalak[Oldalszam].Kartyak.Count; szavak++)
+            // An empty dictionary gives no pages, so its one page is drawn blank.
+            for (int szavak = 0; Oldalszam < SzKartya.nyomtatni.Oldalak.Count && szavak < SzKartya.nyomtatni.Oldalak[Oldalszam].Kartyak.Count; szavak++)
             {
                 PointF PozitionSzoveg = new System.Drawing.PointF();
                 StringFormat formatCimke = new StringFormat();
@@ -117,10 +118,10 @@ namespace szotanito
 
         private void button3_Click(object sender, EventArgs e)
         {
-            // Cards are built only when at least one dictionary is open. Print and preview stay
-            // disabled until this succeeds, because the static SzKartya starts without a nyomtatni
-            // object.
-            if (frmMain.teszt.Tesztszotarak.Count > 0)
+            // Cards are built only from the selected one of the open dictionaries. Print and
+            // preview stay disabled until this succeeds, because the static SzKartya starts without
+            // a nyomtatni object.
+            if (frmMain.teszt.Tesztszotarak.Count > 0 && listBoxSzotarak.SelectedIndex >= 0)
             {
                 SzKartya = new szokartya(frmMain.teszt.Tesztszotarak[listBoxSzotarak.SelectedIndex].SzFajl.adatok.szavak
                           , rbKetoldalas.Checked
@@ -143,7 +144,7 @@ namespace szotanito
             }
             else
             {
-                MessageBox.Show("Nincs megnyitott szótár.", "Szótanító");
+                MessageBox.Show(frmMain.teszt.Tesztszotarak.Count > 0 ? "Nincs kijelölt szótár." : "Nincs megnyitott szótár.", "Szótanító");
             }
         }
 
@@ -171,7 +172,8 @@ namespace szotanito
 
         private void listBoxSzotarak_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Shows the header data and word count of the selected open dictionary.
+            // Shows the header data and word count of the selected open dictionary, if one is selected.
+            if (listBoxSzotarak.SelectedIndex < 0) return;
             lblKeszito.Text = frmMain.teszt.Tesztszotarak[listBoxSzotarak.SelectedIndex].SzFajl.fejlec.keszito_neve;
             lblKeszitoEmail.Text = frmMain.teszt.Tesztszotarak[listBoxSzotarak.SelectedIndex].SzFajl.fejlec.keszito_email;
             lblLeiras.Text = frmMain.teszt.Tesztszotarak[listBoxSzotarak.SelectedIndex].SzFajl.fejlec.leiras;

@@ -12,7 +12,8 @@ namespace szotanito
 
         private void listBoxSzotarak_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Shows the header data and word count of the selected open dictionary.
+            // Shows the header data and word count of the selected open dictionary, if one is selected.
+            if (listBoxSzotarak.SelectedIndex < 0) return;
             szotarfajl szotar = frmMain.teszt.Tesztszotarak[listBoxSzotarak.SelectedIndex].SzFajl;
             lblKeszito.Text = szotar.fejlec.keszito_neve;
             lblKeszitoEmail.Text = szotar.fejlec.keszito_email;

@@ -26,6 +26,7 @@ namespace szotanito.Tests
                 Assert.Equal(new object[] { teszt.Tesztszotarak[0].Fajlnev, teszt.Tesztszotarak[1].Fajlnev }, System.Linq.Enumerable.Cast<object>(dialogus.listBoxSzotarak.Items));
                 Assert.Equal("3", dialogus.lblSzavakSzama.Text);
                 Assert.Equal("2", dialogus.lblSzavak.Text);
+                dialogus.listBoxSzotarak.SelectedIndex = -1;
                 dialogus.listBoxSzotarak.SelectedIndex = 1;
                 Assert.Equal("Második", dialogus.lblLeiras.Text);
                 Assert.Equal("Teszt Elek", dialogus.lblKeszito.Text);
@@ -41,12 +42,17 @@ namespace szotanito.Tests
             string[] szavak = new string[20];
             for (int i = 0; i < 20; i++) szavak[i] = "w" + i + "=sz" + i;
             szavak[5] = "house=ház,otthon";
-            Segito.Megnyit(szavak);
+            Segito.Megnyit(szavak).SzotarHozzaadasa(Segito.Szotar("Üres"));
             frmMain foablak = new frmMain();
             formSzokartya kartyak = Segito.Mezo<formSzokartya>(foablak, "frmSzokartya");
 
             Segito.Parbeszed(foablak, "szókártyákNyomtatásaToolStripMenuItem_Click", kartyak, delegate
             {
+                kartyak.listBoxSzotarak.SelectedIndex = -1;
+                Assert.True(Segito.Uzenettel(kartyak, "button3_Click"));
+                Assert.False(kartyak.btnNyomtatas.Enabled);
+
+                kartyak.listBoxSzotarak.SelectedIndex = 0;
                 Segito.Kattint(kartyak, "button3_Click");
                 Assert.True(kartyak.btnNyomtatas.Enabled);
                 szokartya.Nyomtatni egyoldalas = formSzokartya.SzKartya.nyomtatni;
@@ -62,6 +68,14 @@ namespace szotanito.Tests
                 Assert.Equal(new[] { "EN", "HU", "EN", "HU" }, ketoldalas.Oldalak.ConvertAll(o => o.Kartyak[0].Nyelv));
                 Assert.Equal(new[] { "w16", "sz16" }, new[] { ketoldalas.Oldalak[2].Kartyak[0].cimkeNyelv1, ketoldalas.Oldalak[3].Kartyak[0].cimkeNyelv1 });
                 Assert.Equal("", ketoldalas.Oldalak[3].Kartyak[0].cimkeNyelv2);
+
+                kartyak.listBoxSzotarak.SelectedIndex = 1;
+                Segito.Kattint(kartyak, "button3_Click");
+                System.Drawing.Printing.PrintDocument dokumentum = Segito.Mezo<System.Drawing.Printing.PrintDocument>(kartyak, "printDocument1");
+                System.Drawing.Printing.PreviewPrintController elonezet = new System.Drawing.Printing.PreviewPrintController();
+                dokumentum.PrintController = elonezet;
+                dokumentum.Print();
+                Assert.Single(elonezet.GetPreviewPageInfo());
             });
         }
     }

@@ -54,6 +54,23 @@ namespace szotanito.Tests
         }
 
         /// <summary>
+        /// Runs a handler and closes the message box that it shows; tells whether it showed one.
+        /// </summary>
+        public static bool Uzenettel(object form, string kezelo)
+        {
+            bool volt = false;
+            EventHandler tetlen = delegate
+            {
+                foreach (Form nyitott in Application.OpenForms)
+                    if (nyitott.GetType().Name == "MessageBoxForm") { volt = true; nyitott.Close(); return; }
+            };
+            Application.Idle += tetlen;
+            try { Kattint(form, kezelo); }
+            finally { Application.Idle -= tetlen; }
+            return volt;
+        }
+
+        /// <summary>
         /// Runs a handler that shows a dialog; once the dialog is shown, amikor looks at it and the
         /// dialog is closed.
         /// </summary>
