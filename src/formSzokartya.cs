@@ -71,7 +71,13 @@ namespace szotanito
                 szaggatott.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot;
                 szaggatott.Width = 0.1f;
                 e.Graphics.DrawRectangle(szaggatott, Kartya);
+                szaggatott.Dispose();
+                formatCimke.Dispose();
+                Vertikalis.Dispose();
             }
+            BodyFont.Dispose();
+            Nyelv1Font.Dispose();
+            Nyelv2Font.Dispose();
 
             // Oldalszam indexes Oldalak and is advanced only after the page is drawn. So
             // HasMorePages stays true until the last index, Count - 1, has been printed.
