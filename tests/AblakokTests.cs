@@ -71,11 +71,13 @@ namespace szotanito.Tests
 
                 kartyak.listBoxSzotarak.SelectedIndex = 1;
                 Segito.Kattint(kartyak, "button3_Click");
-                System.Drawing.Printing.PrintDocument dokumentum = Segito.Mezo<System.Drawing.Printing.PrintDocument>(kartyak, "printDocument1");
-                System.Drawing.Printing.PreviewPrintController elonezet = new System.Drawing.Printing.PreviewPrintController();
-                dokumentum.PrintController = elonezet;
-                dokumentum.Print();
-                Assert.Single(elonezet.GetPreviewPageInfo());
+                // The page handler itself, drawing on a bitmap: Mono prints even a preview only
+                // through an installed printer.
+                System.Drawing.Printing.PrintPageEventArgs oldal = new System.Drawing.Printing.PrintPageEventArgs(
+                    System.Drawing.Graphics.FromImage(new System.Drawing.Bitmap(10, 10)), System.Drawing.Rectangle.Empty, System.Drawing.Rectangle.Empty, null);
+                Segito.Kattint(kartyak, "printDocument1_BeginPrint", new System.Drawing.Printing.PrintEventArgs());
+                Segito.Kattint(kartyak, "printDocument1_PrintPage", oldal);
+                Assert.False(oldal.HasMorePages);
             });
         }
     }
