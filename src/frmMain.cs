@@ -1,462 +1,340 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Windows.Forms;
 
 namespace szotanito {
-    public partial class frmMain : Form {
-        /// <summary>
-        /// Holds components created with it, such as toolTip1, so disposing this container also
-        /// releases them.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
+    public partial class frmMain : System.Windows.Forms.Form {
+        private System.Windows.Forms.Panel panelTop;
+        private System.Windows.Forms.Panel panelBottom;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Label labelBal;
+        private System.Windows.Forms.TextBox txtBal;
+        private System.Windows.Forms.Label labelBalTop;
+        private System.Windows.Forms.Label txtJobb;
+        private System.Windows.Forms.Label labelHelyes;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem kilépésToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem névjegyToolStripMenuItem;
+        private System.Windows.Forms.Button btnKerdezz;
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel lblOsszKerdes;
+        private System.Windows.Forms.ToolStripStatusLabel lblHelyesHelytelen;
+        private System.Windows.Forms.ToolStripStatusLabel lblSzotarakSzama;
+        private System.Windows.Forms.OpenFileDialog openFileDialog1;
+        private System.Windows.Forms.ToolStripMenuItem szótárMegnyitásaToolStripMenuItem;
+        private System.Windows.Forms.RadioButton rbNyelv2;
+        private System.Windows.Forms.RadioButton rbNyelv1;
+        private System.Windows.Forms.ToolStripMenuItem megnyitottSzótárakToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripSeparator toolStripMenuItem4;
+        private System.Windows.Forms.ToolStripMenuItem elhibázottVálaszokToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem szótárKészítésToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem statisztikaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripMenuItem3;
+        private System.Windows.Forms.CheckBox checkBoxSorban;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblSegitseg;
 
-        protected override void Dispose(bool disposing) {
-            // components stays null until InitializeComponent runs, so the null check is required.
-            if (disposing && (components != null)) {
-                components.Dispose();
+        public static frmSzotarkeszit szotarkeszit = new frmSzotarkeszit();
+        public static List<frmSzotarkeszit> SzotarkeszitFormok = new List<frmSzotarkeszit>();
+        private frmNevjegy nevjegy = new frmNevjegy();
+        private frmNyitottSzotarak nyszotarak = new frmNyitottSzotarak();
+        private formSzokartya frmSzokartya = new formSzokartya();
+        public static Teszteles teszt = new Teszteles();
+        private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.Button btnEllenoriz;
+        private System.Windows.Forms.ToolStripMenuItem tartalomToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem szókártyákNyomtatásaToolStripMenuItem;
+
+        public frmMain() {
+            InitializeComponent();
+        }
+
+        public void Ellenoriz() {
+            bool eredmeny = false;
+
+            eredmeny = teszt.Ellenoriz(txtBal.Text);
+
+            if (eredmeny == true) {
+                Helyes();
+                HelyesValaszMegjelenitese();
             }
-            // Always runs, whether or not disposing is true.
-            base.Dispose(disposing);
+            else {
+                Helytelen();
+                HelyesValaszMegjelenitese();
+            }
+
+            StatusbarFrissites();
         }
 
-        #region Windows Form Designer generated code
+        private void HelyesValaszMegjelenitese() {
+            labelBal.Text = "";
+
+            for (int i = 0; i < teszt.aktValasz.Count; i++) {
+                labelBal.Text += teszt.aktValasz[i];
+                if (i + 1 < teszt.aktValasz.Count) labelBal.Text += ", "; //Ha 2 válasz van, és az i 0, i+1 1, mivel a count 2, 1 < 2, benne van még egyszer, utána nem.
+            }
+        }
+
+        public void Helyes() {
+            labelHelyes.Text = "HELYES!";
+            labelHelyes.ForeColor = Color.Green;
+            labelHelyes.Visible = true;
+        }
+
+        public void Helytelen() {
+            labelHelyes.Text = "HELYTELEN!";
+            labelHelyes.ForeColor = Color.Red;
+            labelHelyes.Visible = true;
+        }
+
+        private void kilépésToolStripMenuItem_Click(object sender, EventArgs e) {
+            Close();
+        }
+
+        private void helyesToolStripMenuItem_Click(object sender, EventArgs e) {
+            Helyes();
+        }
+
+        private void névjegyToolStripMenuItem_Click(object sender, EventArgs e) {
+            nevjegy.ShowDialog();
+        }
+
+        private void hozzáadásTeszteléshezToolStripMenuItem_Click(object sender, EventArgs e) {
+            int i;
+
+            if (openFileDialog1.ShowDialog() == DialogResult.OK) {
+                for (i = 0; i < openFileDialog1.FileNames.Length; i++) {
+                    teszt.SzotarHozzaadasa(openFileDialog1.FileNames[i]);
+                }
+                lblSzotarakSzama.Text = "Szótárak száma: " + teszt.SzotarakSzama.ToString();
+            }
+        }
+
+        private void frmMain_Load(object sender, EventArgs e) {
+
+        }
+
+        private void btnKerdezz_Click(object sender, EventArgs e) {
+            try {
+                txtBal.Text = "";
+                txtJobb.Text = "";
+                lblSegitseg.Text = "";
+
+                int nyelvindex = 1;
+
+                if (rbNyelv1.Checked == true) nyelvindex = 1; else nyelvindex = 2;
+
+                try {
+                    if (checkBoxSorban.Checked == true) teszt.Kerdezz(1, nyelvindex); else teszt.Kerdezz(2, nyelvindex);
+                }
+                catch (Exception ex) {
+                    MessageBox.Show(ex.Message);
+                }
+
+                txtJobb.Text = teszt.aktKerdes;
+
+                lblOsszKerdes.Text = "Kérdések száma: " + teszt.KerdesekSzama.ToString();
+
+                rbNyelv1.Text = teszt.aktNyelv1_rovid;
+                rbNyelv2.Text = teszt.aktNyelv2_rovid;
+
+                labelHelyes.Visible = false;
+
+                labelBal.Text = "";
+
+                txtBal.Focus();
+
+                StatusbarFrissites();
+            }
+            catch (Exception) { }
+        }
+
+        private void megnyitottSzótárakToolStripMenuItem_Click(object sender, EventArgs e) {
+            nyszotarak.listBoxSzotarak.Items.Clear();
+
+            for (int i = 0; i < teszt.Tesztszotarak.Count; i++) {
+                nyszotarak.listBoxSzotarak.Items.Add(teszt.Tesztszotarak[i].Fajlnev);
+            }
+
+            if (nyszotarak.listBoxSzotarak.Items.Count > 0) nyszotarak.listBoxSzotarak.SelectedIndex = 0; else {
+                nyszotarak.lblKeszito.Text = "";
+                nyszotarak.lblKeszitoEmail.Text = "";
+                nyszotarak.lblLeiras.Text = "";
+                nyszotarak.lblRovid1.Text = "";
+                nyszotarak.lblRovid2.Text = "";
+                nyszotarak.lblTeljes1.Text = "";
+                nyszotarak.lblTeljes2.Text = "";
+                nyszotarak.lblSzavak.Text = "";
+            }
+
+            nyszotarak.lblSzavakSzama.Text = teszt.SzavakSzama.ToString();
+
+            nyszotarak.ShowDialog();
+
+            StatusbarFrissites();
+        }
+
+        private void txtBal_KeyDown(object sender, KeyEventArgs e) {
+            if (e.KeyCode == Keys.Return && !e.Shift) {
+                Ellenoriz();
+            }
+        }
+
+        private void frmMain_KeyDown(object sender, KeyEventArgs e) {
+            if ((e.KeyCode.ToString() == "F5") || ((e.KeyCode == Keys.Return) && e.Shift)) {
+                btnKerdezz_Click(sender, null);
+            }
+        }
+
+        private void statisztikaToolStripMenuItem_Click(object sender, EventArgs e) {
+            MessageBox.Show("Kérdések száma: " + teszt.KerdesekSzama + "\nHelyes válaszok száma: " + teszt.HelyesValaszokSzama +
+                "\nHelytelen válaszok száma: " + teszt.HelytelenValaszokSzama + "\n\nEllenőrizetlen válaszok: " + (teszt.KerdesekSzama - teszt.HelyesValaszokSzama - teszt.HelytelenValaszokSzama), "Szótanító statisztika");
+        }
+
+        private void szótárKészítésToolStripMenuItem_Click(object sender, EventArgs e) {
+            try {
+                szotarkeszit = new frmSzotarkeszit();
+                SzotarkeszitFormok.Add(szotarkeszit);
+                szotarkeszit.Show();
+            }
+            catch (Exception ee) {
+                MessageBox.Show(ee.Source + "\n" + ee.Message, "Szótanító");
+            }
+        }
+
+        private void elhibázottVálaszokToolStripMenuItem_Click(object sender, EventArgs e) {
+            szotarkeszit = new frmSzotarkeszit();
+            szotarkeszit.Text = "Elhibázott válaszok...";
+            szotarkeszit.szotar2datagrid(teszt.hibasValaszok);
+            SzotarkeszitFormok.Add(szotarkeszit);
+            szotarkeszit.Show();
+        }
 
         /// <summary>
-        /// Required method for Designer support - do not modify
-        /// the contents of this method with the code editor.
+        /// Állapotsor frissítése
         /// </summary>
-        private void InitializeComponent() {
-            this.components = new System.ComponentModel.Container();
-            this.panelBottom = new System.Windows.Forms.Panel();
-            this.checkBoxSorban = new System.Windows.Forms.CheckBox();
-            this.btnKerdezz = new System.Windows.Forms.Button();
-            this.panel1 = new System.Windows.Forms.Panel();
-            this.btnEllenoriz = new System.Windows.Forms.Button();
-            this.lblSegitseg = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
-            this.txtJobb = new System.Windows.Forms.Label();
-            this.labelBalTop = new System.Windows.Forms.Label();
-            this.labelBal = new System.Windows.Forms.Label();
-            this.txtBal = new System.Windows.Forms.TextBox();
-            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.szótárMegnyitásaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.szótárKészítésToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.szókártyákNyomtatásaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripSeparator();
-            this.megnyitottSzótárakToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.elhibázottVálaszokToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.statisztikaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripSeparator();
-            this.kilépésToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.tartalomToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.névjegyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
-            this.lblOsszKerdes = new System.Windows.Forms.ToolStripStatusLabel();
-            this.lblHelyesHelytelen = new System.Windows.Forms.ToolStripStatusLabel();
-            this.lblSzotarakSzama = new System.Windows.Forms.ToolStripStatusLabel();
-            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
-            this.panelTop = new System.Windows.Forms.Panel();
-            this.rbNyelv2 = new System.Windows.Forms.RadioButton();
-            this.labelHelyes = new System.Windows.Forms.Label();
-            this.rbNyelv1 = new System.Windows.Forms.RadioButton();
-            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
-            this.panelBottom.SuspendLayout();
-            this.panel1.SuspendLayout();
-            this.menuStrip1.SuspendLayout();
-            this.statusStrip1.SuspendLayout();
-            this.panelTop.SuspendLayout();
-            this.SuspendLayout();
-            // 
-            // panelBottom
-            // 
-            this.panelBottom.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
-                        | System.Windows.Forms.AnchorStyles.Right)));
-            this.panelBottom.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
-            this.panelBottom.BackgroundImage = global::szotanito.Properties.Resources.top;
-            this.panelBottom.BackgroundImageLayout = ImageLayout.Stretch;
-            this.panelBottom.Controls.Add(this.checkBoxSorban);
-            this.panelBottom.Controls.Add(this.btnKerdezz);
-            this.panelBottom.Location = new System.Drawing.Point(0, 208);
-            this.panelBottom.Name = "panelBottom";
-            this.panelBottom.Size = new System.Drawing.Size(360, 30);
-            this.panelBottom.TabIndex = 1;
-            // 
-            // checkBoxSorban
-            // 
-            this.checkBoxSorban.AutoSize = true;
-            this.checkBoxSorban.BackColor = System.Drawing.Color.Transparent;
-            this.checkBoxSorban.Location = new System.Drawing.Point(13, 7);
-            this.checkBoxSorban.Name = "checkBoxSorban";
-            this.checkBoxSorban.Size = new System.Drawing.Size(60, 17);
-            this.checkBoxSorban.TabIndex = 1;
-            this.checkBoxSorban.Text = "Sorban";
-            this.toolTip1.SetToolTip(this.checkBoxSorban, "Kijelölt állapotban a kérdéseket sorban teszi fel a megnyitott szótárak tartalmán v" +
-        "égighaladva,\r\negyébként viszont véletlenszerűen kérdez (a helytelen válaszokat ism" +
-        "ét kérdezni fogja)");
-            this.checkBoxSorban.UseVisualStyleBackColor = false;
-            this.checkBoxSorban.CheckedChanged += new System.EventHandler(this.checkBoxSorban_CheckedChanged);
-            // 
-            // btnKerdezz
-            // 
-            this.btnKerdezz.Location = new System.Drawing.Point(143, 4);
-            this.btnKerdezz.Name = "btnKerdezz";
-            this.btnKerdezz.Size = new System.Drawing.Size(75, 23);
-            this.btnKerdezz.TabIndex = 0;
-            this.btnKerdezz.Text = "Kérdezz [F5]";
-            this.toolTip1.SetToolTip(this.btnKerdezz, "Kattintásra, vagy az F5 billentyű lenyomásakor új kérdést tesz fel\r\nÚj kérdés indí" +
-        "tására használható még a Shift+Enter billenytű kombináció is.");
-            this.btnKerdezz.UseVisualStyleBackColor = true;
-            this.btnKerdezz.Click += new System.EventHandler(this.btnKerdezz_Click);
-            // 
-            // panel1
-            // 
-            this.panel1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
-                        | System.Windows.Forms.AnchorStyles.Left)
-                        | System.Windows.Forms.AnchorStyles.Right)));
-            this.panel1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-            this.panel1.Controls.Add(this.btnEllenoriz);
-            this.panel1.Controls.Add(this.lblSegitseg);
-            this.panel1.Controls.Add(this.label1);
-            this.panel1.Controls.Add(this.txtJobb);
-            this.panel1.Controls.Add(this.labelBalTop);
-            this.panel1.Controls.Add(this.labelBal);
-            this.panel1.Controls.Add(this.txtBal);
-            this.panel1.Location = new System.Drawing.Point(0, 75);
-            this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(360, 133);
-            this.panel1.TabIndex = 2;
-            // 
-            // btnEllenoriz
-            // 
-            this.btnEllenoriz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnEllenoriz.Location = new System.Drawing.Point(306, 50);
-            this.btnEllenoriz.Name = "btnEllenoriz";
-            this.btnEllenoriz.Size = new System.Drawing.Size(37, 23);
-            this.btnEllenoriz.TabIndex = 7;
-            this.btnEllenoriz.Text = "Ok";
-            this.toolTip1.SetToolTip(this.btnEllenoriz, "Az Ok gomb, vagy Enter billentyű lenyomásával már ellenőrzi is a válasz helyessége" +
-        "t.");
-            this.btnEllenoriz.UseVisualStyleBackColor = true;
-            this.btnEllenoriz.Click += new System.EventHandler(this.btnEllenoriz_Click);
-            // 
-            // lblSegitseg
-            // 
-            this.lblSegitseg.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
-                        | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblSegitseg.Location = new System.Drawing.Point(70, 32);
-            this.lblSegitseg.Name = "lblSegitseg";
-            this.lblSegitseg.Size = new System.Drawing.Size(174, 15);
-            this.lblSegitseg.TabIndex = 6;
-            this.lblSegitseg.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label1
-            // 
-            this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(254, 32);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(42, 13);
-            this.label1.TabIndex = 5;
-            this.label1.Text = "A _ _ Z";
-            this.toolTip1.SetToolTip(this.label1, "Kattintásra betűzi a helyes választ");
-            this.label1.Click += new System.EventHandler(this.label1_Click);
-            // 
-            // txtJobb
-            // 
-            this.txtJobb.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
-                        | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtJobb.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-            this.txtJobb.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.txtJobb.Location = new System.Drawing.Point(18, 3);
-            this.txtJobb.Name = "txtJobb";
-            this.txtJobb.Size = new System.Drawing.Size(288, 23);
-            this.txtJobb.TabIndex = 3;
-            this.txtJobb.Text = "Kérdés";
-            this.txtJobb.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.toolTip1.SetToolTip(this.txtJobb, "Kérdés");
-            // 
-            // labelBalTop
-            // 
-            this.labelBalTop.AutoSize = true;
-            this.labelBalTop.Location = new System.Drawing.Point(19, 32);
-            this.labelBalTop.Name = "labelBalTop";
-            this.labelBalTop.Size = new System.Drawing.Size(41, 13);
-            this.labelBalTop.TabIndex = 4;
-            this.labelBalTop.Text = "Válasz:";
-            // 
-            // labelBal
-            // 
-            this.labelBal.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
-                        | System.Windows.Forms.AnchorStyles.Left)
-                        | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelBal.Location = new System.Drawing.Point(35, 76);
-            this.labelBal.Name = "labelBal";
-            this.labelBal.Size = new System.Drawing.Size(291, 52);
-            this.labelBal.TabIndex = 3;
-            this.labelBal.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.toolTip1.SetToolTip(this.labelBal, "A helyes válasz(ok)");
-            // 
-            // txtBal
-            // 
-            this.txtBal.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
-                        | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBal.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.txtBal.Location = new System.Drawing.Point(17, 48);
-            this.txtBal.Name = "txtBal";
-            this.txtBal.Size = new System.Drawing.Size(283, 26);
-            this.txtBal.TabIndex = 0;
-            this.toolTip1.SetToolTip(this.txtBal, "Ide kell beírni a választ.\r\nEnter lenyomásával már ellenőrzi is a válasz helyessé" +
-        "gét");
-            this.txtBal.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtBal_KeyDown);
-            // 
-            // menuStrip1
-            // 
-            this.menuStrip1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Visible;
-            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem1,
-            this.toolStripMenuItem2});
-            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
-            this.menuStrip1.Name = "menuStrip1";
-            this.menuStrip1.Size = new System.Drawing.Size(361, 24);
-            this.menuStrip1.TabIndex = 4;
-            this.menuStrip1.Text = "menuStrip1";
-            // 
-            // toolStripMenuItem1
-            // 
-            this.toolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.szótárMegnyitásaToolStripMenuItem,
-            this.szótárKészítésToolStripMenuItem,
-            this.szókártyákNyomtatásaToolStripMenuItem,
-            this.toolStripMenuItem4,
-            this.megnyitottSzótárakToolStripMenuItem1,
-            this.elhibázottVálaszokToolStripMenuItem,
-            this.statisztikaToolStripMenuItem,
-            this.toolStripMenuItem3,
-            this.kilépésToolStripMenuItem});
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(37, 20);
-            this.toolStripMenuItem1.Text = "Fájl";
-            // 
-            // szótárMegnyitásaToolStripMenuItem
-            // 
-            this.szótárMegnyitásaToolStripMenuItem.Name = "szótárMegnyitásaToolStripMenuItem";
-            this.szótárMegnyitásaToolStripMenuItem.Size = new System.Drawing.Size(188, 22);
-            this.szótárMegnyitásaToolStripMenuItem.Text = "Szótár megnyitása...";
-            this.szótárMegnyitásaToolStripMenuItem.Click += new System.EventHandler(this.hozzáadásTeszteléshezToolStripMenuItem_Click);
-            // 
-            // szótárKészítésToolStripMenuItem
-            // 
-            this.szótárKészítésToolStripMenuItem.Name = "szótárKészítésToolStripMenuItem";
-            this.szótárKészítésToolStripMenuItem.Size = new System.Drawing.Size(188, 22);
-            this.szótárKészítésToolStripMenuItem.Text = "Szótár készítés";
-            this.szótárKészítésToolStripMenuItem.Click += new System.EventHandler(this.szótárKészítésToolStripMenuItem_Click);
-            // 
-            // szókártyákNyomtatásaToolStripMenuItem
-            // 
-            this.szókártyákNyomtatásaToolStripMenuItem.Name = "szókártyákNyomtatásaToolStripMenuItem";
-            this.szókártyákNyomtatásaToolStripMenuItem.Size = new System.Drawing.Size(188, 22);
-            this.szókártyákNyomtatásaToolStripMenuItem.Text = "Szókártyák készítése";
-            this.szókártyákNyomtatásaToolStripMenuItem.Click += new System.EventHandler(this.szókártyákNyomtatásaToolStripMenuItem_Click);
-            // 
-            // toolStripMenuItem4
-            // 
-            this.toolStripMenuItem4.Name = "toolStripMenuItem4";
-            this.toolStripMenuItem4.Size = new System.Drawing.Size(185, 6);
-            // 
-            // megnyitottSzótárakToolStripMenuItem1
-            // 
-            this.megnyitottSzótárakToolStripMenuItem1.Name = "megnyitottSzótárakToolStripMenuItem1";
-            this.megnyitottSzótárakToolStripMenuItem1.Size = new System.Drawing.Size(188, 22);
-            this.megnyitottSzótárakToolStripMenuItem1.Text = "Megnyitott szótárak...";
-            this.megnyitottSzótárakToolStripMenuItem1.Click += new System.EventHandler(this.megnyitottSzótárakToolStripMenuItem_Click);
-            // 
-            // elhibázottVálaszokToolStripMenuItem
-            // 
-            this.elhibázottVálaszokToolStripMenuItem.Name = "elhibázottVálaszokToolStripMenuItem";
-            this.elhibázottVálaszokToolStripMenuItem.Size = new System.Drawing.Size(188, 22);
-            this.elhibázottVálaszokToolStripMenuItem.Text = "Elhibázott válaszok...";
-            this.elhibázottVálaszokToolStripMenuItem.Click += new System.EventHandler(this.elhibázottVálaszokToolStripMenuItem_Click);
-            // 
-            // statisztikaToolStripMenuItem
-            // 
-            this.statisztikaToolStripMenuItem.Name = "statisztikaToolStripMenuItem";
-            this.statisztikaToolStripMenuItem.Size = new System.Drawing.Size(188, 22);
-            this.statisztikaToolStripMenuItem.Text = "Statisztika";
-            this.statisztikaToolStripMenuItem.Click += new System.EventHandler(this.statisztikaToolStripMenuItem_Click);
-            // 
-            // toolStripMenuItem3
-            // 
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Size = new System.Drawing.Size(185, 6);
-            // 
-            // kilépésToolStripMenuItem
-            // 
-            this.kilépésToolStripMenuItem.Name = "kilépésToolStripMenuItem";
-            this.kilépésToolStripMenuItem.Size = new System.Drawing.Size(188, 22);
-            this.kilépésToolStripMenuItem.Text = "Kilépés";
-            this.kilépésToolStripMenuItem.Click += new System.EventHandler(this.kilépésToolStripMenuItem_Click);
-            // 
-            // toolStripMenuItem2
-            // 
-            this.toolStripMenuItem2.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.tartalomToolStripMenuItem,
-            this.névjegyToolStripMenuItem});
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.Size = new System.Drawing.Size(46, 20);
-            this.toolStripMenuItem2.Text = "Súgó";
-            // 
-            // tartalomToolStripMenuItem
-            // 
-            this.tartalomToolStripMenuItem.Name = "tartalomToolStripMenuItem";
-            this.tartalomToolStripMenuItem.Size = new System.Drawing.Size(122, 22);
-            this.tartalomToolStripMenuItem.Text = "Tartalom";
-            this.tartalomToolStripMenuItem.Click += new System.EventHandler(this.tartalomToolStripMenuItem_Click);
-            // 
-            // névjegyToolStripMenuItem
-            // 
-            this.névjegyToolStripMenuItem.Name = "névjegyToolStripMenuItem";
-            this.névjegyToolStripMenuItem.Size = new System.Drawing.Size(122, 22);
-            this.névjegyToolStripMenuItem.Text = "Névjegy";
-            this.névjegyToolStripMenuItem.Click += new System.EventHandler(this.névjegyToolStripMenuItem_Click);
-            // 
-            // statusStrip1
-            // 
-            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.lblOsszKerdes,
-            this.lblHelyesHelytelen,
-            this.lblSzotarakSzama});
-            this.statusStrip1.Location = new System.Drawing.Point(0, 237);
-            this.statusStrip1.Name = "statusStrip1";
-            this.statusStrip1.Size = new System.Drawing.Size(361, 22);
-            this.statusStrip1.TabIndex = 5;
-            this.statusStrip1.Text = "statusStrip1";
-            // 
-            // lblOsszKerdes
-            // 
-            this.lblOsszKerdes.Name = "lblOsszKerdes";
-            this.lblOsszKerdes.Size = new System.Drawing.Size(91, 17);
-            this.lblOsszKerdes.Text = "Összes kérdés: 0";
-            this.lblOsszKerdes.ToolTipText = "Eddig feltett kérdések száma";
-            // 
-            // lblHelyesHelytelen
-            // 
-            this.lblHelyesHelytelen.Name = "lblHelyesHelytelen";
-            this.lblHelyesHelytelen.Size = new System.Drawing.Size(98, 17);
-            this.lblHelyesHelytelen.Text = "Helyes/helytelen:";
-            this.lblHelyesHelytelen.ToolTipText = "Helyes/Helytelen válaszok száma";
-            // 
-            // lblSzotarakSzama
-            // 
-            this.lblSzotarakSzama.Name = "lblSzotarakSzama";
-            this.lblSzotarakSzama.Size = new System.Drawing.Size(99, 17);
-            this.lblSzotarakSzama.Text = "Szótárak száma: 0";
-            this.lblSzotarakSzama.ToolTipText = "Megnyitott szótárak száma";
-            // 
-            // openFileDialog1
-            // 
-            this.openFileDialog1.Filter = "Szótár fájl (*.szf)|*.szf|Minden fájl (*.*)|*.*";
-            this.openFileDialog1.Multiselect = true;
-            this.openFileDialog1.Title = "Szótár megnyitása...";
-            // 
-            // panelTop
-            // 
-            this.panelTop.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
-                        | System.Windows.Forms.AnchorStyles.Right)));
-            this.panelTop.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
-            this.panelTop.BackgroundImage = global::szotanito.Properties.Resources.top;
-            this.panelTop.BackgroundImageLayout = ImageLayout.Stretch;
-            this.panelTop.Controls.Add(this.rbNyelv2);
-            this.panelTop.Controls.Add(this.labelHelyes);
-            this.panelTop.Controls.Add(this.rbNyelv1);
-            this.panelTop.Location = new System.Drawing.Point(0, 25);
-            this.panelTop.Name = "panelTop";
-            this.panelTop.Size = new System.Drawing.Size(360, 50);
-            this.panelTop.TabIndex = 0;
-            // 
-            // rbNyelv2
-            // 
-            this.rbNyelv2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.rbNyelv2.Appearance = System.Windows.Forms.Appearance.Button;
-            this.rbNyelv2.AutoSize = true;
-            this.rbNyelv2.Location = new System.Drawing.Point(295, 14);
-            this.rbNyelv2.Name = "rbNyelv2";
-            this.rbNyelv2.Size = new System.Drawing.Size(50, 23);
-            this.rbNyelv2.TabIndex = 2;
-            this.rbNyelv2.Text = "Nyelv2";
-            this.toolTip1.SetToolTip(this.rbNyelv2, "Kijelölt állapotban ez lesz a kérdések nyelve");
-            this.rbNyelv2.UseVisualStyleBackColor = true;
-            // 
-            // labelHelyes
-            // 
-            this.labelHelyes.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
-                        | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelHelyes.BackColor = System.Drawing.Color.Transparent;
-            this.labelHelyes.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.labelHelyes.Location = new System.Drawing.Point(98, 14);
-            this.labelHelyes.Name = "labelHelyes";
-            this.labelHelyes.Size = new System.Drawing.Size(164, 30);
-            this.labelHelyes.TabIndex = 2;
-            this.labelHelyes.Text = "HELYTELEN!";
-            this.labelHelyes.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.labelHelyes.Visible = false;
-            // 
-            // rbNyelv1
-            // 
-            this.rbNyelv1.Appearance = System.Windows.Forms.Appearance.Button;
-            this.rbNyelv1.AutoSize = true;
-            this.rbNyelv1.Checked = true;
-            this.rbNyelv1.Location = new System.Drawing.Point(13, 14);
-            this.rbNyelv1.Name = "rbNyelv1";
-            this.rbNyelv1.Size = new System.Drawing.Size(50, 23);
-            this.rbNyelv1.TabIndex = 1;
-            this.rbNyelv1.TabStop = true;
-            this.rbNyelv1.Text = "Nyelv1";
-            this.toolTip1.SetToolTip(this.rbNyelv1, "Kijelölt állapotban ez lesz a kérdések nyelve");
-            this.rbNyelv1.UseVisualStyleBackColor = true;
-            // 
-            // frmMain
-            // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(361, 259);
-            this.Controls.Add(this.statusStrip1);
-            this.Controls.Add(this.panel1);
-            this.Controls.Add(this.panelBottom);
-            this.Controls.Add(this.panelTop);
-            this.Controls.Add(this.menuStrip1);
-            this.KeyPreview = true;
-            this.MainMenuStrip = this.menuStrip1;
-            this.MaximizeBox = false;
-            this.MaximumSize = new System.Drawing.Size(450, 400);
-            this.MinimumSize = new System.Drawing.Size(377, 297);
-            this.Name = "frmMain";
-            this.SizeGripStyle = SizeGripStyle.Hide;
-            this.StartPosition = FormStartPosition.CenterScreen;
-            this.Text = "Szótanító - www.nyelvlecke-oldal.example";
-            this.Load += new System.EventHandler(this.frmMain_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMain_FormClosing);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.panelBottom.ResumeLayout(false);
-            this.panelBottom.PerformLayout();
-            this.panel1.ResumeLayout(false);
-            this.panel1.PerformLayout();
-            this.menuStrip1.ResumeLayout(false);
-            this.menuStrip1.PerformLayout();
-            this.statusStrip1.ResumeLayout(false);
-            this.statusStrip1.PerformLayout();
-            this.panelTop.ResumeLayout(false);
-            this.panelTop.PerformLayout();
-            this.ResumeLayout(false);
-            this.PerformLayout();
+        private void StatusbarFrissites() {
+            lblOsszKerdes.Text = "Kérdések száma: " + teszt.KerdesekSzama.ToString();
+            lblSzotarakSzama.Text = "Szótárak száma: " + teszt.SzotarakSzama.ToString();
+            lblHelyesHelytelen.Text = "Helyes/helytelen: " + teszt.HelyesValaszokSzama.ToString() + "/" + teszt.HelytelenValaszokSzama.ToString();
+        }
+
+        private void checkBoxSorban_CheckedChanged(object sender, EventArgs e) {
+            if (checkBoxSorban.Checked == true) teszt.KerdesSorbaallitas(1);
+        }
+
+        private void label1_Click(object sender, EventArgs e) {
+            try {
+                if (teszt.aktValasz[0].Length > 2) {
+                    lblSegitseg.Text = Convert.ToString(teszt.aktValasz[0][0]);
+
+                    for (int i = 1; i < teszt.aktValasz[0].Length - 1; i++) {
+                        lblSegitseg.Text += " ";
+                        if (teszt.aktValasz[0][i] == '-' || teszt.aktValasz[0][i] == '!' || teszt.aktValasz[0][i] == '?' || teszt.aktValasz[0][i] == '.' || teszt.aktValasz[0][i] == ',')
+                            lblSegitseg.Text += teszt.aktValasz[0][i];
+                        else {
+                            if (teszt.aktValasz[0][i] == ' ') lblSegitseg.Text += " "; else
+                                lblSegitseg.Text += "_";
+                        }
+                    }
+
+                    lblSegitseg.Text += " " + Convert.ToString(teszt.aktValasz[0][teszt.aktValasz[0].Length - 1]);
+                }
+                else lblSegitseg.Text = "_ _";
+            }
+            catch (System.ArgumentOutOfRangeException) { }
+            catch (Exception ee) {
+                MessageBox.Show(ee.Source + "\n" + ee.Message, "Szótanító");
+            }
+        }
+
+        private void btnEllenoriz_Click(object sender, EventArgs e) {
+            Ellenoriz();
+        }
+
+        private void frmMain_FormClosing(object sender, FormClosingEventArgs e) {
+            if (SzotarkeszitFormok.Count > 0) {
+                if (MessageBox.Show("Nincs mentve az összes szótár, amelyeket szerkesztettél. Szeretnéd menteni a módosításokat?", "Szótanító", MessageBoxButtons.YesNo) == DialogResult.Yes) {
+                    e.Cancel = true;
+                    SzotarkeszitFormok[0].Show();
+                    SzotarkeszitFormok[0].Activate();
+                }
+            }
+        }
+
+        private void tartalomToolStripMenuItem_Click(object sender, EventArgs e) {
+            Process.Start(System.Windows.Forms.Application.StartupPath + "\\sugo\\index.html");
+        }
+
+        private void egyKiválasztottSzótárAlapjánToolStripMenuItem_Click(object sender, EventArgs e) {
+            nyszotarak.listBoxSzotarak.Items.Clear();
+
+            for (int i = 0; i < teszt.Tesztszotarak.Count; i++) {
+                nyszotarak.listBoxSzotarak.Items.Add(teszt.Tesztszotarak[i].Fajlnev);
+            }
+
+            if (nyszotarak.listBoxSzotarak.Items.Count > 0) nyszotarak.listBoxSzotarak.SelectedIndex = 0; else {
+                nyszotarak.lblKeszito.Text = "";
+                nyszotarak.lblKeszitoEmail.Text = "";
+                nyszotarak.lblLeiras.Text = "";
+                nyszotarak.lblRovid1.Text = "";
+                nyszotarak.lblRovid2.Text = "";
+                nyszotarak.lblTeljes1.Text = "";
+                nyszotarak.lblTeljes2.Text = "";
+                nyszotarak.lblSzavak.Text = "";
+            }
+
+            nyszotarak.lblSzavakSzama.Text = teszt.SzavakSzama.ToString();
+
+            nyszotarak.ShowDialog();
+
+            StatusbarFrissites();
+        }
+
+        private void nyomtatásiElőnézetToolStripMenuItem_Click(object sender, EventArgs e) {
 
         }
-        #endregion
 
+        private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e) {
+
+        }
+
+        private void printDocument1_BeginPrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+
+        }
+
+        private void nyomtatásToolStripMenuItem_Click(object sender, EventArgs e) {
+
+        }
+
+        private void szókártyákNyomtatásaToolStripMenuItem_Click(object sender, EventArgs e) {
+            frmSzokartya.listBoxSzotarak.Items.Clear();
+
+            for (int i = 0; i < teszt.Tesztszotarak.Count; i++) {
+                frmSzokartya.listBoxSzotarak.Items.Add(teszt.Tesztszotarak[i].Fajlnev);
+            }
+
+            if (frmSzokartya.listBoxSzotarak.Items.Count > 0) frmSzokartya.listBoxSzotarak.SelectedIndex = 0; else {
+                frmSzokartya.lblKeszito.Text = "";
+                frmSzokartya.lblKeszitoEmail.Text = "";
+                frmSzokartya.lblLeiras.Text = "";
+                frmSzokartya.lblRovid1.Text = "";
+                frmSzokartya.lblRovid2.Text = "";
+                frmSzokartya.lblTeljes1.Text = "";
+                frmSzokartya.lblTeljes2.Text = "";
+                frmSzokartya.lblSzavak.Text = "";
+            }
+
+            frmSzokartya.lblSzavakSzama.Text = teszt.SzavakSzama.ToString();
+
+            frmSzokartya.btnElonezet.Enabled = false;
+            frmSzokartya.btnNyomtatas.Enabled = false;
+
+            frmSzokartya.ShowDialog();
+        }
     }
-
-
 }
