@@ -50,8 +50,8 @@ namespace szotanito
                 Vertikalis.FormatFlags = StringFormatFlags.DirectionVertical;
                 // Grid cell to mm. For example, card (3,3) lands at X = 210 and Y = 141, and its
                 // dotted frame then runs from (220,151) to (290,198).
-                PozitionSzoveg.X = SzKartya.nyomtatni.Oldalak[Oldalszam].Kartyak[szavak].Kartya_pozX * 70;
-                PozitionSzoveg.Y = SzKartya.nyomtatni.Oldalak[Oldalszam].Kartyak[szavak].Kartya_pozY * 47;
+                PozitionSzoveg.X = SzKartya.nyomtatni.Oldalak[Oldalszam].Kartyak[szavak].Kartya_pozX * szokartya.Kartya.szelesseg;
+                PozitionSzoveg.Y = SzKartya.nyomtatni.Oldalak[Oldalszam].Kartyak[szavak].Kartya_pozY * szokartya.Kartya.magassag;
 
                 folosSzoveg1.X = PozitionSzoveg.X + 15;
                 folosSzoveg1.Y = PozitionSzoveg.Y + 15;
@@ -66,7 +66,7 @@ namespace szotanito
                 e.Graphics.DrawString("Peldaoldal.example", BodyFont, System.Drawing.Brushes.Black, PozitionSzoveg.X + 75, PozitionSzoveg.Y + 20,Vertikalis);
                 e.Graphics.DrawString(SzKartya.nyomtatni.Oldalak[Oldalszam].Kartyak[szavak].cimkeNyelv1, Nyelv1Font, System.Drawing.Brushes.Black, folosSzoveg1,formatCimke) ;
                 e.Graphics.DrawString(SzKartya.nyomtatni.Oldalak[Oldalszam].Kartyak[szavak].cimkeNyelv2, Nyelv2Font, System.Drawing.Brushes.Black, folosSzoveg2,formatCimke);
-                Rectangle Kartya = new Rectangle((int)PozitionSzoveg.X + 10, (int)PozitionSzoveg.Y + 10, 70, 47);
+                Rectangle Kartya = new Rectangle((int)PozitionSzoveg.X + 10, (int)PozitionSzoveg.Y + 10, szokartya.Kartya.szelesseg, szokartya.Kartya.magassag);
                 Pen szaggatott = new Pen(Color.Black);
                 szaggatott.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot;
                 szaggatott.Width = 0.1f;
