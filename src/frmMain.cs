@@ -54,11 +54,7 @@ namespace szotanito {
         }
 
         public void Ellenoriz() {
-            bool eredmeny = false;
-
-            eredmeny = teszt.Ellenoriz(txtBal.Text);
-
-            if (eredmeny == true) {
+            if (teszt.Ellenoriz(txtBal.Text)) {
                 Helyes();
                 HelyesValaszMegjelenitese();
             }
